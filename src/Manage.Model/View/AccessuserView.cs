@@ -1,0 +1,6 @@
+namespace Manage.Model.View
+{
+    public class AccessuserView
+    {
+    }
+}

@@ -1,0 +1,39 @@
+#!/usr/bin/env bash
+# Builds the site and serves it on 127.0.0.1 until stopped (Ctrl-C):
+# fastcgi-mono-server4 runs the ASP.NET application, nginx passes it the requests.
+# PORT (default 8080) is the site's port, FASTCGI_PORT (default 9000) the one between the two.
+set -euo pipefail
+cd "$(dirname "$0")"
+port=${PORT:-8080}
+fastcgi_port=${FASTCGI_PORT:-9000}
+run=$PWD/run
+mkdir -p "$run"
+
+dotnet build src/Manage.Web/Manage.Web.csproj -nologo -v q
+
+fastcgi-mono-server4 --applications=/:"$PWD/src/Manage.Web" --socket=tcp:127.0.0.1:"$fastcgi_port" \
+  --logfile="$run/fastcgi.log" --loglevels=Standard > "$run/fastcgi.out" 2>&1 &
+fastcgi=$!
+trap 'kill $fastcgi 2>/dev/null' EXIT
+
+cat > "$run/nginx.conf" <<CONF
+worker_processes 1;
+pid $run/nginx.pid;
+error_log $run/nginx-error.log;
+events {}
+http {
+  access_log off;
+  server {
+    listen 127.0.0.1:$port;
+    root $PWD/src/Manage.Web;
+    location / {
+      include /etc/nginx/fastcgi_params;
+      fastcgi_param SCRIPT_FILENAME \$document_root\$fastcgi_script_name;
+      fastcgi_param PATH_INFO "";
+      fastcgi_pass 127.0.0.1:$fastcgi_port;
+    }
+  }
+}
+CONF
+echo "Manage.Web: http://127.0.0.1:$port/"
+nginx -c "$run/nginx.conf" -g 'daemon off;'
