@@ -1,6 +1,8 @@
 #!/usr/bin/env bash
 # Builds the site and serves it on 127.0.0.1 until stopped (Ctrl-C):
 # fastcgi-mono-server4 runs the ASP.NET application, nginx passes it the requests.
+# Starts MariaDB when it isn't running (and stops it again at the end), then creates the database
+# and user of the Web.config's connection string and loads the schema. Run it as root.
 # PORT (default 8080) is the site's port, FASTCGI_PORT (default 9000) the one between the two.
 set -euo pipefail
 cd "$(dirname "$0")"
@@ -11,10 +13,23 @@ mkdir -p "$run"
 
 dotnet build src/Manage.Web/Manage.Web.csproj -nologo -v q
 
+mariadb=
+if ! mariadb-admin ping > /dev/null 2>&1; then
+  mkdir -p /run/mysqld && chown mysql:mysql /run/mysqld
+  mariadbd --user=mysql > "$run/mariadb.log" 2>&1 &
+  mariadb=$!
+  for _ in $(seq 60); do mariadb-admin ping > /dev/null 2>&1 && break; sleep 1; done
+fi
+trap 'kill $mariadb 2>/dev/null' EXIT
+mariadb -e "CREATE DATABASE IF NOT EXISTS monitor CHARACTER SET utf8mb4;
+  CREATE USER IF NOT EXISTS 'monitor'@'127.0.0.1' IDENTIFIED BY 'monitor';
+  GRANT ALL ON monitor.* TO 'monitor'@'127.0.0.1';"
+mariadb monitor < src/Manage.Web/App_Data/schema.sql
+
 fastcgi-mono-server4 --applications=/:"$PWD/src/Manage.Web" --socket=tcp:127.0.0.1:"$fastcgi_port" \
   --logfile="$run/fastcgi.log" --loglevels=Standard > "$run/fastcgi.out" 2>&1 &
 fastcgi=$!
-trap 'kill $fastcgi 2>/dev/null' EXIT
+trap 'kill $fastcgi $mariadb 2>/dev/null' EXIT
 
 cat > "$run/nginx.conf" <<CONF
 worker_processes 1;
