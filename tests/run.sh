@@ -1,5 +1,5 @@
 #!/usr/bin/env bash
-# Starts the site through start.sh, puts its own rows into the database, requests the pages with curl and checks what each view rendered
+# Starts the sites through start.sh, puts its own rows into the database, requests the pages with curl and checks what each view rendered
 # from the controller's values. Ends with the line "N passed, N failed"; exits non-zero on a failure.
 set -u
 cd "$(dirname "$0")/.."
@@ -10,12 +10,14 @@ passed=0 failed=0
 mkdir -p run
 
 # The Domain app setting prefixes the asset links: give it a value for the run, put it back after.
-config=src/Manage.Web/Web.config
-cp "$config" run/Web.config.saved
-sed -i "s|key=\"Domain\" value=\"\"|key=\"Domain\" value=\"$domain\"|" "$config"
+configs=(src/Manage.Web/Web.config src/Prime.Web/Web.config src/elsaRio_CarryVersion/_____2018-02-08/Web.config)
+for i in "${!configs[@]}"; do
+  cp "${configs[$i]}" "run/Web.config.$i"
+  sed -i "s|key=\"Domain\" value=\"\"|key=\"Domain\" value=\"$domain\"|" "${configs[$i]}"
+done
 stop() {
   [ -n "${site:-}" ] && kill -TERM -- "-$site" 2>/dev/null
-  cp run/Web.config.saved "$config"
+  for i in "${!configs[@]}"; do cp "run/Web.config.$i" "${configs[$i]}"; done
 }
 trap stop EXIT
 
@@ -26,8 +28,8 @@ for _ in $(seq 120); do
   sleep 1
 done
 
-# get URL: fetches a page into $page; fails unless it answers 200.
-get() { page=$(curl -s -w '\n%{http_code}' "$base$1"); [ "${page##*$'\n'}" = 200 ]; }
+# get URL [BASE]: fetches a page into $page; fails unless it answers 200.
+get() { page=$(curl -s -w '\n%{http_code}' "${2:-$base}$1"); [ "${page##*$'\n'}" = 200 ]; }
 # has TEXT...: every TEXT stands in $page.
 has() { local t; for t; do grep -qF -- "$t" <<< "$page" || { echo "  missing: $t"; return 1; }; done; }
 # lacks TEXT...: no TEXT stands in $page.
@@ -101,6 +103,20 @@ group_list_unknown_unit() {
   lacks '单位详细信息'
 }
 check "GroupList of an unknown unit leaves the unit out and shows the no-data rows" group_list_unknown_unit
+
+province_monitor() {
+  get "/Home/ProvinceMonitor" "http://127.0.0.1:$((PORT + 1))" &&
+  has '<title>所有监控</title>' "src=\"$domain/Src/static/js/proviceMonitor.js\"" &&
+  get "/" "http://127.0.0.1:$((PORT + 1))" && has '<title>所有监控</title>'
+}
+check "Prime.Web: ProvinceMonitor renders with the Domain (also the default route)" province_monitor
+
+new_main() {
+  get "/Home/NewMain" "http://127.0.0.1:$((PORT + 2))" &&
+  has '<title>云桌面在线监控中心</title>' "src=\"$domain/Src/static/js/index.js\"" &&
+  get "/" "http://127.0.0.1:$((PORT + 2))" && has '<title>云桌面在线监控中心</title>'
+}
+check "Carry version: NewMain renders in its layout with the Domain (also the default route)" new_main
 
 echo "$passed passed, $failed failed"
 [ "$failed" = 0 ]

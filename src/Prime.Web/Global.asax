@@ -1,0 +1,1 @@
+<%@ Application Inherits="Prime.Web.MvcApplication" Language="C#" %>

@@ -1,0 +1,1 @@
+<%@ Application Inherits="elsaRio_CarryVersion.MvcApplication" Language="C#" %>
