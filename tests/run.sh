@@ -1,6 +1,7 @@
 #!/usr/bin/env bash
-# Starts the sites through start.sh, puts its own rows into the database, requests the pages with curl and checks what each view rendered
-# from the controller's values. Ends with the line "N passed, N failed"; exits non-zero on a failure.
+# Starts the sites through start.sh, puts its own rows into the database, requests the pages with
+# curl and checks what each view rendered from the controller's values.
+# Ends with the line "N passed, N failed"; exits non-zero on a failure.
 set -u
 cd "$(dirname "$0")/.."
 export PORT=18080 FASTCGI_PORT=19000
