@@ -100,7 +100,7 @@ check "GroupList shows one page of pageSize groups and links every page" group_l
 
 group_list_unknown_unit() {
   get "/Home/GroupList?userId=9999" &&
-  has '<td colspan="6" class="text-center NoData">' '<td colspan="11" class="text-center NoData">' '<span>共0条</span>' &&
+  has '<td colspan="6" class="text-center NoData">' '<td id="GroupListColspan" colspan="11" class="text-center NoData">' '<span>共0条</span>' &&
   lacks '单位详细信息'
 }
 check "GroupList of an unknown unit leaves the unit out and shows the no-data rows" group_list_unknown_unit

@@ -708,6 +708,8 @@ WriteLiteral(" style=\"background-color: #fff;\"");
 
 WriteLiteral("><td");
 
+WriteLiteral(" id=\"GroupListColspan\"");
+
 WriteLiteral(" colspan=\"11\"");
 
 WriteLiteral(" class=\"text-center NoData\"");
