@@ -11,7 +11,7 @@ port=${PORT:-8080}
 fastcgi_port=${FASTCGI_PORT:-9000}
 run=$PWD/run
 mkdir -p "$run"
-sites=(src/Manage.Web src/Prime.Web src/elsaRio_CarryVersion/_____2018-02-08)
+sites=(src/Manage.Web src/Prime.Web src/elsaRio_CarryVersion)
 
 for site in "${sites[@]}"; do dotnet build "$site"/*.csproj -nologo -v q; done
 

@@ -11,7 +11,7 @@ passed=0 failed=0
 mkdir -p run
 
 # The Domain app setting prefixes the asset links: give it a value for the run, put it back after.
-configs=(src/Manage.Web/Web.config src/Prime.Web/Web.config src/elsaRio_CarryVersion/_____2018-02-08/Web.config)
+configs=(src/Manage.Web/Web.config src/Prime.Web/Web.config src/elsaRio_CarryVersion/Web.config)
 for i in "${!configs[@]}"; do
   cp "${configs[$i]}" "run/Web.config.$i"
   sed -i "s|key=\"Domain\" value=\"\"|key=\"Domain\" value=\"$domain\"|" "${configs[$i]}"
